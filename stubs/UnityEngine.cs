@@ -29,8 +29,9 @@ public class GameObject : Object {
 		return component;
 	}
 	public void SendMessage (string methodName, params object[] value) {
-		foreach (var component in components)
+		foreach (var component in components) {
 			component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(component, value);
+		}
 	}
 }
 
